@@ -1,0 +1,9 @@
+public class GameManagerA
+{
+    public static string package;
+
+    public static void SetPackage(string name)
+    {
+        package = name;
+    }
+}
